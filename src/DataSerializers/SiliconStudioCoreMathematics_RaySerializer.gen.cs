@@ -3,7 +3,6 @@ namespace SiliconStudio.DataSerializers
     using Cil = Mono.Cecil.Cil;
     using SiliconStudio.Core.Serialization.Serializers;
     using SiliconStudio.Core.Serialization;
-    using SiliconStudio.Core.Serialization.Contents;
     using SiliconStudio.Core.Mathematics;
 
     /// <summary>

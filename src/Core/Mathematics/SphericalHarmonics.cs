@@ -1,0 +1,9 @@
+namespace SiliconStudio.Core.Mathematics
+{
+    /// <summary>
+    /// Spherical harmonics with Color3 coefficients.
+    /// </summary>
+    public class SphericalHarmonics : SphericalHarmonics<Color3>
+    {
+    }
+}
