@@ -11,10 +11,7 @@ namespace SiliconStudio.Core.Serialization
     {
         public AssemblySerializers(Assembly assembly)
         {
-            Assembly = assembly;
         }
-
-        public Assembly Assembly { get; }
 
         public List<DataContractAlias> DataContractAliases { get; } = new List<DataContractAlias>();
 
@@ -31,14 +28,11 @@ namespace SiliconStudio.Core.Serialization
             {
                 Name = name;
                 Type = type;
-                IsAlias = isAlias;
             }
 
             public string Name { get; }
 
             public Type Type { get; }
-
-            public bool IsAlias { get; }
         }
     }
 }
