@@ -12,8 +12,14 @@ namespace SiliconStudio.Core.Example
     /// </summary>
     public static class Program
     {
-        public static void Main(string[] args)
+        public static int Main(string[] args)
         {
+            if (args.Length < 4)
+            {
+                Console.Error.WriteLine("Usage: values.bin x y z");
+                return 1;
+            }
+
             float x = float.Parse(args[1], CultureInfo.InvariantCulture);
             float y = float.Parse(args[2], CultureInfo.InvariantCulture);
             float z = float.Parse(args[3], CultureInfo.InvariantCulture);
@@ -48,6 +54,7 @@ namespace SiliconStudio.Core.Example
             Console.WriteLine(FormattableString.Invariant($"{matrix.M31} {matrix.M32} {matrix.M33} {matrix.M34}"));
             Console.WriteLine(FormattableString.Invariant($"{matrix.M41} {matrix.M42} {matrix.M43} {matrix.M44}"));
             Console.WriteLine($"{length} bytes");
+            return 0;
         }
     }
 }

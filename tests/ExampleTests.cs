@@ -25,6 +25,19 @@ namespace SiliconStudio.Core.Tests
 
             var expected = new[] { "Vector3: 1.5 2 -3", "Matrix:", "1.5 0 0 0", "0 2 0 0", "0 0 -3 0", "0 0 0 1", "76 bytes", "" };
             Assert.Equal(string.Join(Environment.NewLine, expected), output.ToString());
+
+            var error = new StringWriter();
+            var consoleError = Console.Error;
+            Console.SetError(error);
+            try
+            {
+                Assert.Equal(1, Example.Program.Main(new string[0]));
+            }
+            finally
+            {
+                Console.SetError(consoleError);
+            }
+            Assert.StartsWith("Usage:", error.ToString());
         }
     }
 }

@@ -121,7 +121,10 @@ namespace SiliconStudio.Core.Tests
             };
             DataSerializerFactory.RegisterSerializationAssembly(assemblySerializers);
 
-            Assert.Throws<InvalidOperationException>(() => new SerializerSelector("NoParent").GetSerializer<SphericalHarmonics>());
+            var selector = new SerializerSelector("NoParent");
+            Assert.Throws<InvalidOperationException>(() => selector.GetSerializer<SphericalHarmonics>());
+            // The serializer that failed is not kept half initialized: asking again throws again.
+            Assert.Throws<InvalidOperationException>(() => selector.GetSerializer<SphericalHarmonics>());
         }
     }
 }

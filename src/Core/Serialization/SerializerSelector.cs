@@ -37,7 +37,16 @@ namespace SiliconStudio.Core.Serialization
                 serializer = (DataSerializer)Activator.CreateInstance(entry.SerializerType);
                 // Kept before Initialize runs, so that a serializer which asks for itself gets this instance.
                 serializers.Add(entry.ObjectType, serializer);
-                serializer.Initialize(this);
+                try
+                {
+                    serializer.Initialize(this);
+                }
+                catch
+                {
+                    // One that failed to initialize is not kept, so that asking again fails again.
+                    serializers.Remove(entry.ObjectType);
+                    throw;
+                }
             }
             return serializer;
         }
