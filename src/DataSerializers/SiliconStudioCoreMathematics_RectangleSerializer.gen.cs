@@ -25,39 +25,11 @@ namespace SiliconStudio.DataSerializers
 
         public override void Serialize(ref Rectangle obj, ArchiveMode mode, SerializationStream stream)
         {
-            int _val_0;
-            int _val_1;
-            int _val_2;
-            int _val_3;
-            // Each field goes through a local copy. When writing, the local holds the current
-            // field value. When reading, it starts at zero and is copied into the field only after
-            // the read, so the fields are assigned only in Deserialize mode.
-            _val_0 = (mode == ArchiveMode.Serialize) ? (obj.X) : (default(int));
-            this.XSerializer.Serialize(ref _val_0, mode, stream);
-            if (mode == ArchiveMode.Deserialize)
-            {
-                obj.X = _val_0;
-            }
-            // Same copy-in and copy-out pattern; the order Y, Width, Height after X is the stream
-            // layout.
-            _val_1 = (mode == ArchiveMode.Serialize) ? (obj.Y) : (default(int));
-            this.XSerializer.Serialize(ref _val_1, mode, stream);
-            if (mode == ArchiveMode.Deserialize)
-            {
-                obj.Y = _val_1;
-            }
-            _val_2 = (mode == ArchiveMode.Serialize) ? (obj.Width) : (default(int));
-            this.XSerializer.Serialize(ref _val_2, mode, stream);
-            if (mode == ArchiveMode.Deserialize)
-            {
-                obj.Width = _val_2;
-            }
-            _val_3 = (mode == ArchiveMode.Serialize) ? (obj.Height) : (default(int));
-            this.XSerializer.Serialize(ref _val_3, mode, stream);
-            if (mode == ArchiveMode.Deserialize)
-            {
-                obj.Height = _val_3;
-            }
+            // The order X, Y, Width, Height is the stream layout.
+            this.XSerializer.Serialize(ref obj.X, mode, stream);
+            this.XSerializer.Serialize(ref obj.Y, mode, stream);
+            this.XSerializer.Serialize(ref obj.Width, mode, stream);
+            this.XSerializer.Serialize(ref obj.Height, mode, stream);
         }
         internal static void ForceGenericInstantiation()
         {
